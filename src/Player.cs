@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class Player : MonoBehaviour
 {
+	public Transform target;
+	public AudioSource[] sources;
+	public float slide_time = 1, flip_animation_time = 1, end_time = 1;
+	float timecache, animate;
+	int cursor;
+
 	public Player()
 	{
 		this.sources = new AudioSource[0];
