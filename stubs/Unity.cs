@@ -11,7 +11,7 @@ for (Time.deltaTime = 0.25f; ; Time.time += Time.deltaTime)
 }
 namespace UnityEngine
 {
-	public class MonoBehaviour { public void SendMessage(string name) => GetType().GetMethod(name, (System.Reflection.BindingFlags)36).Invoke(this, null); }
+	public class MonoBehaviour { public void SendMessage(string name) => ((Action)Delegate.CreateDelegate(typeof(Action), this, name))(); }
 	public class AudioSource { public float length, end; public bool isPlaying => Time.time < end; public void Play() { end = Time.time + length; Console.WriteLine(Time.time + " play " + length); } }
 	public class Transform { public Vector3 localRotation; }
 	public static class Quaternion { public static Vector3 Euler(Vector3 e) => e; }
